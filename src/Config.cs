@@ -1,0 +1,162 @@
+#region
+
+using System;
+using System.Windows;
+using Corale.Colore.Core;
+using Microsoft.Office.Tools.Ribbon;
+using Office_for_Chroma;
+using Office_for_Chroma.Delegates;
+using Application = Microsoft.Office.Interop.Outlook.Application;
+using Window = System.Windows.Window;
+
+#endregion
+
+namespace OutlookNotification
+{
+    /// <summary>
+    ///     Defines the Config ribbon class.
+    /// </summary>
+    public partial class Config
+    {
+        #region Event Handlers
+
+        /// <summary>
+        ///     Event handler for Config_Load, launches when the ribbon loads. Uses an upper-case tab label when the host
+        ///     version starts with "13" and shows the startup window if it has not been shown yet.
+        /// </summary>
+        private void Config_Load(object sender, RibbonUIEventArgs e)
+        {
+            //Use the upper-case ribbon tab label for this host version
+            if (Globals.ThisAddIn.Application.Version.Substring(0, 2) == "13")
+            {
+                // Only host versions whose string starts with "13" get this label. All others keep
+                // the mixed-case label set in the designer.
+                RazerChromaTab.Label = "RAZER CHROMA";
+            }
+
+            // FirstLoad only becomes true after the startup window has been shown, so a true value
+            // skips the window on every later load.
+            if (NotificationSettings.Instance.FirstLoad)
+            {
+                return;
+            }
+
+            new StartupWindow().ShowDialog();
+            // This is set after ShowDialog returns, because the modal window blocks until it is
+            // closed. If the window throws, the flag stays false and the window appears again next
+            // time.
+            NotificationSettings.Instance.FirstLoad = true;
+            // Without persisting, the flag lives only in memory and the startup window would
+            // reappear in every session.
+            Utilities.Persist();
+        }
+
+        /// <summary>
+        ///     Launches effect depending on what category of notification triggered. A keyboard flash is executed for new mail.
+        /// </summary>
+        private static void Keyboard_NewMail()
+        {
+            // Only the keyboard flash takes a key and a base colour. New mail uses
+            // KeyboardNotificationKey, while reminders use KeyboardEventNotificationKey.
+            new NotificationManager().FlashKey(NotificationSettings.Instance.NewMailColorPair.ColorOneKeyboard,
+                NotificationSettings.Instance.NewMailColorPair.ColorTwoKeyboard,
+                NotificationSettings.Instance.KeyboardNotificationKey,
+                NotificationSettings.Instance.NewMailColorPair.ColorBaseColor);
+        }
+
+        /// <summary>
+        ///     Launches effect depending on what category of notification triggered. A mouse flash is executed for new mail.
+        /// </summary>
+        private static void Mouse_NewMail()
+        {
+            // The mouse flash takes only two colours, with no key or base colour.
+            new NotificationManager().FlashMouse(NotificationSettings.Instance.NewMailColorPair.ColorOneMouse,
+                NotificationSettings.Instance.NewMailColorPair.ColorTwoMouse);
+        }
+
+        /// <summary>
+        ///     Launches effect depending on what category of notification triggered. A mouse surface flash is executed for new
+        ///     mail.
+        /// </summary>
+        private static void MouseSurface_NewMail()
+        {
+            new NotificationManager().FlashMouseSurface(
+                NotificationSettings.Instance.NewMailColorPair.ColorOneSurface,
+                NotificationSettings.Instance.NewMailColorPair.ColorTwoSurface);
+        }
+
+        /// <summary>
+        ///     Launches effect depending on what category of notification triggered. A keypad flash is executed for new mail.
+        /// </summary>
+        private static void Keypad_NewMail()
+        {
+            new NotificationManager().Keypad(NotificationSettings.Instance.NewMailColorPair.ColorOneKeypad,
+                NotificationSettings.Instance.NewMailColorPair.ColorTwoKeypad);
+        }
+
+        /// <summary>
+        ///     Launches effect depending on what category of notification triggered. A keyboard flash is executed for an event
+        ///     that has been triggered.
+        /// </summary>
+        private static void Keyboard_EventReminder(object o)
+        {
+            // This uses the same FlashKey call as new mail, but with the event colour pair and the
+            // reminder key.
+            new NotificationManager().FlashKey(NotificationSettings.Instance.EventColorPair.ColorOneKeyboard,
+                NotificationSettings.Instance.EventColorPair.ColorTwoKeyboard,
+                NotificationSettings.Instance.KeyboardEventNotificationKey,
+                NotificationSettings.Instance.EventColorPair.ColorBaseColor);
+        }
+
+        /// <summary>
+        ///     Launches effect depending on what category of notification triggered. A mouse flash is executed for an event that
+        ///     has been triggered.
+        /// </summary>
+        private static void Mouse_EventReminder(object o)
+        {
+            new NotificationManager().FlashMouse(NotificationSettings.Instance.EventColorPair.ColorOneMouse,
+                NotificationSettings.Instance.EventColorPair.ColorTwoMouse);
+        }
+
+        /// <summary>
+        ///     Launches effect depending on what category of notification triggered. A mouse surface flash is executed for an
+        ///     event that has been triggered.
+        /// </summary>
+        private static void Mousepad_EventReminder(object o)
+        {
+            new NotificationManager().FlashMouseSurface(NotificationSettings.Instance.EventColorPair.ColorOneSurface,
+                NotificationSettings.Instance.EventColorPair.ColorTwoSurface);
+        }
+
+        /// <summary>
+        ///     Launches effect depending on what category of notification triggered. A keypad flash is executed for an event that
+        ///     has been triggered.
+        /// </summary>
+        private static void Keypad_EventReminder(object o)
+        {
+            new NotificationManager().Keypad(NotificationSettings.Instance.EventColorPair.ColorOneSurface,
+                NotificationSettings.Instance.EventColorPair.ColorTwoSurface);
+        }
+
+        /// <summary>
+        ///     Opens a new window which allows the user to configure client settings and customize various effects (events,
+        ///     colors, triggers, etc.)
+        /// </summary>
+        private void ConfigureEffectsButton_Click(object sender, RibbonControlEventArgs e)
+        {
+            // ShowDialog is modal, so the ribbon stays blocked until the settings window closes.
+            new MainWindow().ShowDialog();
+        }
+
+        /// <summary>
+        ///     Opens window which shows information about the application.
+        /// </summary>
+        private void AboutButton_Click(object sender, RibbonControlEventArgs e)
+        {
+            // This is also modal and returns only when the information window is closed.
+            new InformationWindow().ShowDialog();
+        }
+
+        #endregion
+    }
+}
