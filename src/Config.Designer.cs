@@ -255,6 +255,16 @@ namespace OutlookNotification
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group5;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group6;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group7;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton KeyboardUnreadNotificationsButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton KeyboardEventNotificationsButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton MouseUnreadNotificationsButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton MouseEventNotificationsButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton KeypadUnreadNotificationsButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton KeypadEventNotificationButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton MouseSurfaceUnreadNotificationsButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton MouseSurfaceEventNotificationButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton ConfigureEffectsButton;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton AboutButton;
     }
 
     [System.Diagnostics.DebuggerNonUserCode]

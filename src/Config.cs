@@ -5,7 +5,6 @@ using System.Windows;
 using Corale.Colore.Core;
 using Microsoft.Office.Tools.Ribbon;
 using Office_for_Chroma;
-using Office_for_Chroma.Delegates;
 using Application = Microsoft.Office.Interop.Outlook.Application;
 using Window = System.Windows.Window;
 
@@ -21,15 +20,15 @@ namespace OutlookNotification
         #region Event Handlers
 
         /// <summary>
-        ///     Event handler for Config_Load, launches when the ribbon loads. Uses an upper-case tab label when the host
-        ///     version starts with "13" and shows the startup window if it has not been shown yet.
+        ///     Event handler for Config_Load, launches when the ribbon loads. Uses an upper-case tab label in Outlook
+        ///     2013, whose version starts with "15", and shows the startup window if it has not been shown yet.
         /// </summary>
         private void Config_Load(object sender, RibbonUIEventArgs e)
         {
-            //Use the upper-case ribbon tab label for this host version
-            if (Globals.ThisAddIn.Application.Version.Substring(0, 2) == "13")
+            //Use the upper-case ribbon tab label for Outlook 2013
+            if (Globals.ThisAddIn.Application.Version.Substring(0, 2) == "15")
             {
-                // Only host versions whose string starts with "13" get this label. All others keep
+                // Only Outlook 2013, whose version string starts with "15", gets this label. All others keep
                 // the mixed-case label set in the designer.
                 RazerChromaTab.Label = "RAZER CHROMA";
             }
@@ -134,8 +133,104 @@ namespace OutlookNotification
         /// </summary>
         private static void Keypad_EventReminder(object o)
         {
-            new NotificationManager().Keypad(NotificationSettings.Instance.EventColorPair.ColorOneSurface,
-                NotificationSettings.Instance.EventColorPair.ColorTwoSurface);
+            new NotificationManager().Keypad(NotificationSettings.Instance.EventColorPair.ColorOneKeypad,
+                NotificationSettings.Instance.EventColorPair.ColorTwoKeypad);
+        }
+
+        /// <summary>
+        ///     Flashes the keyboard on new mail while the button is checked.
+        /// </summary>
+        private void KeyboardUnreadNotificationsButton_Click(object sender, RibbonControlEventArgs e)
+        {
+            SetNewMailFlash(KeyboardUnreadNotificationsButton.Checked, Keyboard_NewMail);
+        }
+
+        /// <summary>
+        ///     Flashes the keyboard on event reminders while the button is checked.
+        /// </summary>
+        private void KeyboardEventNotificationsButton_Click(object sender, RibbonControlEventArgs e)
+        {
+            SetReminderFlash(KeyboardEventNotificationsButton.Checked, Keyboard_EventReminder);
+        }
+
+        /// <summary>
+        ///     Flashes the mouse on new mail while the button is checked.
+        /// </summary>
+        private void MouseUnreadNotificationsButton_Click(object sender, RibbonControlEventArgs e)
+        {
+            SetNewMailFlash(MouseUnreadNotificationsButton.Checked, Mouse_NewMail);
+        }
+
+        /// <summary>
+        ///     Flashes the mouse on event reminders while the button is checked.
+        /// </summary>
+        private void MouseEventNotificationsButton_Click(object sender, RibbonControlEventArgs e)
+        {
+            SetReminderFlash(MouseEventNotificationsButton.Checked, Mouse_EventReminder);
+        }
+
+        /// <summary>
+        ///     Flashes the keypad on new mail while the button is checked.
+        /// </summary>
+        private void KeypadUnreadNotificationsButton_Click(object sender, RibbonControlEventArgs e)
+        {
+            SetNewMailFlash(KeypadUnreadNotificationsButton.Checked, Keypad_NewMail);
+        }
+
+        /// <summary>
+        ///     Flashes the keypad on event reminders while the button is checked.
+        /// </summary>
+        private void KeypadEventNotificationButton_Click(object sender, RibbonControlEventArgs e)
+        {
+            SetReminderFlash(KeypadEventNotificationButton.Checked, Keypad_EventReminder);
+        }
+
+        /// <summary>
+        ///     Flashes the mouse surface on new mail while the button is checked.
+        /// </summary>
+        private void MouseSurfaceUnreadNotificationsButton_Click(object sender, RibbonControlEventArgs e)
+        {
+            SetNewMailFlash(MouseSurfaceUnreadNotificationsButton.Checked, MouseSurface_NewMail);
+        }
+
+        /// <summary>
+        ///     Flashes the mouse surface on event reminders while the button is checked.
+        /// </summary>
+        private void MouseSurfaceEventNotificationButton_Click(object sender, RibbonControlEventArgs e)
+        {
+            SetReminderFlash(MouseSurfaceEventNotificationButton.Checked, Mousepad_EventReminder);
+        }
+
+        /// <summary>
+        ///     Adds the flash to Outlook's NewMail event when on is true, and removes it when it is false.
+        /// </summary>
+        private static void SetNewMailFlash(bool on,
+            Microsoft.Office.Interop.Outlook.ApplicationEvents_11_NewMailEventHandler flash)
+        {
+            if (on)
+            {
+                Globals.ThisAddIn.Application.NewMail += flash;
+            }
+            else
+            {
+                Globals.ThisAddIn.Application.NewMail -= flash;
+            }
+        }
+
+        /// <summary>
+        ///     Adds the flash to Outlook's Reminder event when on is true, and removes it when it is false.
+        /// </summary>
+        private static void SetReminderFlash(bool on,
+            Microsoft.Office.Interop.Outlook.ApplicationEvents_11_ReminderEventHandler flash)
+        {
+            if (on)
+            {
+                Globals.ThisAddIn.Application.Reminder += flash;
+            }
+            else
+            {
+                Globals.ThisAddIn.Application.Reminder -= flash;
+            }
         }
 
         /// <summary>

@@ -4,6 +4,51 @@ using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace OutlookNotification
 {
+    /// <summary>
+    ///     The add-in's entry class, which Outlook's VSTO runtime creates and initializes.
+    /// </summary>
+    public sealed partial class ThisAddIn : OutlookAddInBase
+    {
+        /// <summary>
+        ///     The Outlook application that hosts the add-in.
+        /// </summary>
+        internal Outlook.Application Application;
+
+        /// <summary>
+        ///     Creates the add-in with the host's factory and services.
+        /// </summary>
+        public ThisAddIn(Factory factory, System.IServiceProvider serviceProvider) : base(serviceProvider)
+        {
+            Globals.Factory = factory;
+        }
+
+        /// <summary>
+        ///     Takes the Outlook application from the host.
+        /// </summary>
+        protected override void Initialize()
+        {
+            base.Initialize();
+            this.Application = this.GetHostItem<Outlook.Application>();
+            Globals.ThisAddIn = this;
+        }
+    }
+
+    /// <summary>
+    ///     Gives the add-in's classes the add-in and its factory.
+    /// </summary>
+    internal static class Globals
+    {
+        /// <summary>
+        ///     The running add-in.
+        /// </summary>
+        internal static ThisAddIn ThisAddIn { get; set; }
+
+        /// <summary>
+        ///     The factory that the host created the add-in with.
+        /// </summary>
+        internal static Factory Factory { get; set; }
+    }
+
     #region FormRegions Wrappers
 
     /// <summary>
