@@ -89,7 +89,7 @@ namespace OutlookNotification
         /// </summary>
         private static void Keypad_NewMail()
         {
-            new NotificationManager().Keypad(NotificationSettings.Instance.NewMailColorPair.ColorOneKeypad,
+            new NotificationManager().FlashKeypad(NotificationSettings.Instance.NewMailColorPair.ColorOneKeypad,
                 NotificationSettings.Instance.NewMailColorPair.ColorTwoKeypad);
         }
 
@@ -133,7 +133,7 @@ namespace OutlookNotification
         /// </summary>
         private static void Keypad_EventReminder(object o)
         {
-            new NotificationManager().Keypad(NotificationSettings.Instance.EventColorPair.ColorOneKeypad,
+            new NotificationManager().FlashKeypad(NotificationSettings.Instance.EventColorPair.ColorOneKeypad,
                 NotificationSettings.Instance.EventColorPair.ColorTwoKeypad);
         }
 

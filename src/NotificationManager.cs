@@ -46,7 +46,7 @@ namespace Office_for_Chroma
         /// <summary>
         ///     Flashes the keypad in the two colours, then turns it off.
         /// </summary>
-        public Task Keypad(Color one, Color two)
+        public Task FlashKeypad(Color one, Color two)
         {
             return Flash(Chroma.Instance.Keypad.SetAll, one, two);
         }
